@@ -5,7 +5,7 @@ using UnityEngine;
 namespace BansheeGz.BGSpline.Components {
     [ExecuteInEditMode]
     [AddComponentMenu("BansheeGz/BGCurve/Components/BGCcTranslateObject")]
-    [CcDescriptor(Description = "Translate an object to the position, the cursor provides.", Name = "Translate Object By Cursor", Image = "Assets/BansheeGz/BGCurve/Icons/Components/BGCcCursorObjectTranslate123.png")]
+    [CcDescriptor(Description = "Translate an object to the position, the cursor provides.", Name = "Translate Object By Cursor", Image = "Assets/BansheeGz/BGCurve/Icons/Components/BGCcCursorObjectTranslate.png")]
     [HelpURL("http://docs.example/BGCurve/Cc/BGCcCursorObjectTranslate")]
     public class BGCcCursorObjectTranslate : BGCcWithCursorObject
     {
